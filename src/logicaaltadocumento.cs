@@ -9,12 +9,121 @@ using GeneXus.Data.NTier;
 using System.Threading;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Data-store helper for the temporary database; it declares no cursors of its own.
+   /// Data-store helper for the temporary database: the cursors of sobreabasededatostemp, by index.
    /// </summary>
    public class sobreabasededatostemp__default : DataStoreHelperBase, IDataStoreHelper
    {
       public sobreabasededatostemp__default( )
       {
+      }
+
+      public string[] getCursors( )
+      {
+         return new string[] {
+            /* 0 */ "SELECT FECabId, FEFechaAlta, EmpresaId, FEEMIRUCEmisor, FEQRImageType, FEQRImageName, FEFacturaEsExterna, "
+               + "FENroOrdIdEE, FECabEstadoFactura, FECabAptaResumen, FECabFechaResumen, FECabSuperaTope, FEError, "
+               + "FEXMLFirmadoSinSobre, FEXMLFirmadoSinSobreAdenda, SobreId, SobreEEId, FEHash, FEQRLink, FEEstadoEntreEmpresas,"
+               + " FECabTmstFirma, FEIDDocTipoCFE, FEIDDocSerie, FEIDDocNro, FEIDDocFchEmis, FEIDDocTipoTraslado, "
+               + "FEIDDocPeriodoDesde, FEIDDocPeriodoHasta, FEIDDocMntBruto, FEIDDocFmaPago, FEIDDocFchVenc, FEIDDocClauVenta, "
+               + "FEIDDocModVenta, FEIDDocViaTransp, FEIDDocInfoAdicionalDoc, FEEMIRznSoc, FEEMINomComercial, FEEMIGiroEmis, "
+               + "FEEMICorreoEmisor, FEEMIEmiSucursal, FEEMICdgDGISucur, FEEMIDomFiscal, FEEMICiudad, FEEMIDepartamento, "
+               + "FEEMIInfoAdicionalEmisor, FERECTipoDocRecep, FERECCodPaisRecep, FERECDocRecep, FERECRznSocRecep, "
+               + "FERECDirRecep, FERECCiudadRecep, FERECDeptoRecep, FERECPaisRecep, FERECCP, FERECInfoAdicional, "
+               + "FERECLugarDestEnt, FERECCompraId, FETOTTpoMoneda, FETOTTpoCambio, FETOTMntNoGrv, FETOTMntExpoyAsim, "
+               + "FETOTMntImpuestoPerc, FETOTMntIVaenSusp, FETOTMntNetoIvaTasaMin, FETOTMntNetoIVATasaBasica, "
+               + "FETOTMntNetoIVAOtra, FETOTIVATasaMin, FETOTIVATasaBasica, FETOTMntIVATasaMin, FETOTMntIVATasaBasica, "
+               + "FETOTMntIVAOtra, FETOTMntTotal, FETOTMntTotRetenido, FETOTMntTotCredFisc, FETOTCantLinDet, FETOTMontoNF, "
+               + "FETOTMntPagar, FECAENA, FECAEDnro, FECAEHnro, FECAEFVD, FECFRucEmisor, FECFTipoDocMdte, FECFPais, FECFDocMdte,"
+               + " FECFNombreMdte, FEAdenda, FEFacturaIdUnico, FECorreoReceptor, FECAEFA, FEQRImage FROM FEFactura WHERE "
+               + "EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ?",
+            /* 1 */ "SELECT eFacRUTEmisorDocNro, eFacRUTEmisorMail FROM eFacRUTEmisor WHERE eFacRUTEmisorDocNro = ?",
+            /* 2 */ "SELECT EmpresaId, FEFechaAlta, FECabId, FEEMITelefono FROM FEFactura WHERE EmpresaId = ? AND FEFechaAlta = ? "
+               + "AND FECabId = ?",
+            /* 3 */ "UPDATE FEFactura SET FEEMITelefono = ? WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ?",
+            /* 4 */ "SELECT TOTRetencPercepsId, FECabId, FEFechaAlta, EmpresaId, TOTCodRet, TOTValRetPerc FROM FETOTRetencPerceps "
+               + "WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ? AND TOTRetencPercepsId = ?",
+            /* 5 */ "UPDATE FETOTRetencPerceps SET TOTCodRet = ?, TOTValRetPerc = ? WHERE EmpresaId = ? AND FEFechaAlta = ? AND "
+               + "FECabId = ? AND TOTRetencPercepsId = ?",
+            /* 6 */ "SELECT DETNroLinDet, FECabId, FEFechaAlta, EmpresaId, DETIndFact, DETIndAgenteResp, DETNomItem, DETDscItem, "
+               + "DETCantidad, DETUniMed, DETPrecioUnitario, DETDescuentoPct, DETDescuentoMonto, DETRecargoPct, DETRecargoMnt, "
+               + "DETMontoItem FROM FEDetalle WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ? AND DETNroLinDet = ?",
+            /* 7 */ "SELECT DETCodItemId, DETNroLinDet, FECabId, FEFechaAlta, EmpresaId, DETTpoCod, DETCod FROM "
+               + "FEDetalleDETCodItems WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ? AND DETNroLinDet = ? AND "
+               + "DETCodItemId = ?",
+            /* 8 */ "UPDATE FEDetalleDETCodItems SET DETTpoCod = ?, DETCod = ? WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId "
+               + "= ? AND DETNroLinDet = ? AND DETCodItemId = ?",
+            /* 9 */ "SELECT DETDescId, DETNroLinDet, FECabId, FEFechaAlta, EmpresaId, DETDescTipo, DETDescVal FROM "
+               + "FEDetalleDetSubDescuentos WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ? AND DETNroLinDet = ? AND "
+               + "DETDescId = ?",
+            /* 10 */ "UPDATE FEDetalleDetSubDescuentos SET DETDescTipo = ?, DETDescVal = ? WHERE EmpresaId = ? AND FEFechaAlta = ? "
+               + "AND FECabId = ? AND DETNroLinDet = ? AND DETDescId = ?",
+            /* 11 */ "SELECT DetRecargoId, DETNroLinDet, FECabId, FEFechaAlta, EmpresaId, DETRecargoTipo, DETRecargoVal FROM "
+               + "FEDetalleDETSubRecargos WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ? AND DETNroLinDet = ? AND "
+               + "DetRecargoId = ?",
+            /* 12 */ "UPDATE FEDetalleDETSubRecargos SET DETRecargoTipo = ?, DETRecargoVal = ? WHERE EmpresaId = ? AND FEFechaAlta ="
+               + " ? AND FECabId = ? AND DETNroLinDet = ? AND DetRecargoId = ?",
+            /* 13 */ "SELECT DetRetPercId, DETNroLinDet, FECabId, FEFechaAlta, EmpresaId, DETCodRet, DETTasa, DETMntSujetoaRet, "
+               + "DETValRetPerc FROM FEDetalleDETRetencPerceps WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ? AND "
+               + "DETNroLinDet = ? AND DetRetPercId = ?",
+            /* 14 */ "UPDATE FEDetalleDETRetencPerceps SET DETCodRet = ?, DETTasa = ?, DETMntSujetoaRet = ?, DETValRetPerc = ? WHERE"
+               + " EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ? AND DETNroLinDet = ? AND DetRetPercId = ?",
+            /* 15 */ "UPDATE FEDetalle SET DETIndFact = ?, DETIndAgenteResp = ?, DETNomItem = ?, DETDscItem = ?, DETCantidad = ?, "
+               + "DETUniMed = ?, DETPrecioUnitario = ?, DETDescuentoPct = ?, DETDescuentoMonto = ?, DETRecargoPct = ?, "
+               + "DETRecargoMnt = ?, DETMontoItem = ? WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ? AND DETNroLinDet ="
+               + " ?",
+            /* 16 */ "SELECT SUBNroSTI, FECabId, FEFechaAlta, EmpresaId, SUBGlosaSTI, SUBOrdenSTI, SUBValSubtotSTI FROM "
+               + "FESubTotalInfo WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ? AND SUBNroSTI = ?",
+            /* 17 */ "UPDATE FESubTotalInfo SET SUBGlosaSTI = ?, SUBOrdenSTI = ?, SUBValSubtotSTI = ? WHERE EmpresaId = ? AND "
+               + "FEFechaAlta = ? AND FECabId = ? AND SUBNroSTI = ?",
+            /* 18 */ "SELECT DRGNroLinDR, FECabId, FEFechaAlta, EmpresaId, DRGTpoMovDR, DRGTpoDR, DRGCodDR, DRGGlosaDR, DRGValorDR, "
+               + "DRGIndFactDR FROM FEDscRcgGlobal WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ? AND DRGNroLinDR = ?",
+            /* 19 */ "UPDATE FEDscRcgGlobal SET DRGTpoMovDR = ?, DRGTpoDR = ?, DRGCodDR = ?, DRGGlosaDR = ?, DRGValorDR = ?, "
+               + "DRGIndFactDR = ? WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ? AND DRGNroLinDR = ?",
+            /* 20 */ "SELECT MPNroLinMP, FECabId, FEFechaAlta, EmpresaId, MPCodMP, MPGlosaMP, MPOrdenMP, MPValorPago FROM "
+               + "FEMediosPago WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ? AND MPNroLinMP = ?",
+            /* 21 */ "UPDATE FEMediosPago SET MPCodMP = ?, MPGlosaMP = ?, MPOrdenMP = ?, MPValorPago = ? WHERE EmpresaId = ? AND "
+               + "FEFechaAlta = ? AND FECabId = ? AND MPNroLinMP = ?",
+            /* 22 */ "SELECT REFNroLinRef, FECabId, FEFechaAlta, EmpresaId, REFIndGlobal, REFTpoDocRef, REFSerie, REFNroCFERef, "
+               + "REFRazonRef, REFFechaCFEref FROM FEReferencia WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ? AND "
+               + "REFNroLinRef = ?",
+            /* 23 */ "UPDATE FEReferencia SET REFIndGlobal = ?, REFTpoDocRef = ?, REFSerie = ?, REFNroCFERef = ?, REFRazonRef = ?, "
+               + "REFFechaCFEref = ? WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ? AND REFNroLinRef = ?",
+            /* 24 */ "UPDATE FEFactura SET FEEMIRUCEmisor = ?, FEQRImageType = ?, FEQRImageName = ?, FEFacturaEsExterna = ?, "
+               + "FENroOrdIdEE = ?, FECabEstadoFactura = ?, FECabAptaResumen = ?, FECabFechaResumen = ?, FECabSuperaTope = ?, "
+               + "FEError = ?, FEXMLFirmadoSinSobre = ?, FEXMLFirmadoSinSobreAdenda = ?, SobreId = ?, SobreEEId = ?, FEHash = ?,"
+               + " FEQRLink = ?, FEEstadoEntreEmpresas = ?, FECabTmstFirma = ?, FEIDDocTipoCFE = ?, FEIDDocSerie = ?, FEIDDocNro"
+               + " = ?, FEIDDocFchEmis = ?, FEIDDocTipoTraslado = ?, FEIDDocPeriodoDesde = ?, FEIDDocPeriodoHasta = ?, "
+               + "FEIDDocMntBruto = ?, FEIDDocFmaPago = ?, FEIDDocFchVenc = ?, FEIDDocClauVenta = ?, FEIDDocModVenta = ?, "
+               + "FEIDDocViaTransp = ?, FEIDDocInfoAdicionalDoc = ?, FEEMIRznSoc = ?, FEEMINomComercial = ?, FEEMIGiroEmis = ?, "
+               + "FEEMICorreoEmisor = ?, FEEMIEmiSucursal = ?, FEEMICdgDGISucur = ?, FEEMIDomFiscal = ?, FEEMICiudad = ?, "
+               + "FEEMIDepartamento = ?, FEEMIInfoAdicionalEmisor = ?, FERECTipoDocRecep = ?, FERECCodPaisRecep = ?, "
+               + "FERECDocRecep = ?, FERECRznSocRecep = ?, FERECDirRecep = ?, FERECCiudadRecep = ?, FERECDeptoRecep = ?, "
+               + "FERECPaisRecep = ?, FERECCP = ?, FERECInfoAdicional = ?, FERECLugarDestEnt = ?, FERECCompraId = ?, "
+               + "FETOTTpoMoneda = ?, FETOTTpoCambio = ?, FETOTMntNoGrv = ?, FETOTMntExpoyAsim = ?, FETOTMntImpuestoPerc = ?, "
+               + "FETOTMntIVaenSusp = ?, FETOTMntNetoIvaTasaMin = ?, FETOTMntNetoIVATasaBasica = ?, FETOTMntNetoIVAOtra = ?, "
+               + "FETOTIVATasaMin = ?, FETOTIVATasaBasica = ?, FETOTMntIVATasaMin = ?, FETOTMntIVATasaBasica = ?, "
+               + "FETOTMntIVAOtra = ?, FETOTMntTotal = ?, FETOTMntTotRetenido = ?, FETOTMntTotCredFisc = ?, FETOTCantLinDet = ?,"
+               + " FETOTMontoNF = ?, FETOTMntPagar = ?, FECAENA = ?, FECAEDnro = ?, FECAEHnro = ?, FECAEFVD = ?, FECFRucEmisor ="
+               + " ?, FECFTipoDocMdte = ?, FECFPais = ?, FECFDocMdte = ?, FECFNombreMdte = ?, FEAdenda = ?, FEFacturaIdUnico = "
+               + "?, FECorreoReceptor = ?, FECAEFA = ?, FEQRImage = ? WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ?",
+            /* 25 */ "",
+            /* 26 */ "",
+            /* 27 */ "INSERT INTO FEFactura (EmpresaId, FEFechaAlta, FECabId) VALUES (?, ?, ?)",
+            /* 28 */ "INSERT INTO FETOTRetencPerceps (EmpresaId, FEFechaAlta, FECabId, TOTRetencPercepsId) VALUES (?, ?, ?, ?)",
+            /* 29 */ "INSERT INTO FEDetalle (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet) VALUES (?, ?, ?, ?)",
+            /* 30 */ "INSERT INTO FEDetalleDETCodItems (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DETCodItemId) VALUES (?, ?, "
+               + "?, ?, ?)",
+            /* 31 */ "INSERT INTO FEDetalleDetSubDescuentos (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DETDescId) VALUES (?, ?,"
+               + " ?, ?, ?)",
+            /* 32 */ "INSERT INTO FEDetalleDETSubRecargos (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DetRecargoId) VALUES (?, "
+               + "?, ?, ?, ?)",
+            /* 33 */ "INSERT INTO FEDetalleDETRetencPerceps (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DetRetPercId) VALUES (?,"
+               + " ?, ?, ?, ?)",
+            /* 34 */ "INSERT INTO FESubTotalInfo (EmpresaId, FEFechaAlta, FECabId, SUBNroSTI) VALUES (?, ?, ?, ?)",
+            /* 35 */ "INSERT INTO FEDscRcgGlobal (EmpresaId, FEFechaAlta, FECabId, DRGNroLinDR) VALUES (?, ?, ?, ?)",
+            /* 36 */ "INSERT INTO FEMediosPago (EmpresaId, FEFechaAlta, FECabId, MPNroLinMP) VALUES (?, ?, ?, ?)",
+            /* 37 */ "INSERT INTO FEReferencia (EmpresaId, FEFechaAlta, FECabId, REFNroLinRef) VALUES (?, ?, ?, ?)"
+         };
       }
    }
 

@@ -352,6 +352,66 @@ namespace GeneXus.Programs {
 		{
 		}
 
+		/// <summary>
+		/// Stores one FETOTRetencPerceps row: S121824 inserts its key, then the row
+		/// takes the elements up to the end of RetencPercep.
+		/// </summary>
+		protected void S282026( )
+		{
+			/* 'ProcesarTotRetencPerceps' Routine */
+			AV15i = (short)(AV15i+1);
+			S121824 ();
+			if ( context.Gx_err != 0 )
+			{
+				AV25error_BC = true;
+				AV10errorMsg = Gx_emsg + " " + AV86Llave;
+				returnInSub = true;
+				if (true) return;
+			}
+			/* Using cursor P00866 */
+			pr_default.execute(4, new Object[] {AV29empresaID, Gx_date, AV43FECabid, AV15i});
+			while ( (pr_default.getStatus(4) != 101) )
+			{
+				A164TOTRetencPercepsId = P00866_A164TOTRetencPercepsId[0];
+				A3FECabId = P00866_A3FECabId[0];
+				A2FEFechaAlta = P00866_A2FEFechaAlta[0];
+				A1EmpresaId = P00866_A1EmpresaId[0];
+				A52TOTCodRet = P00866_A52TOTCodRet[0];
+				n52TOTCodRet = P00866_n52TOTCodRet[0];
+				A53TOTValRetPerc = P00866_A53TOTValRetPerc[0];
+				n53TOTValRetPerc = P00866_n53TOTValRetPerc[0];
+				while ( ( AV8xmlreader.Read() > 0 ) && ! ( ( AV8xmlreader.NodeType == 2 ) && ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"RetencPercep") == 0 ) ) )
+				{
+					if ( AV8xmlreader.NodeType == 1 )
+					{
+						if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"CodRet") == 0 )
+						{
+							A52TOTCodRet = AV8xmlreader.Value;
+							n52TOTCodRet = false;
+						}
+						else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"ValRetPerc") == 0 )
+						{
+							A53TOTValRetPerc = NumberUtil.Val( AV8xmlreader.Value, ".");
+							n53TOTValRetPerc = false;
+						}
+					}
+				}
+				pr_default.execute(5, new Object[] {n52TOTCodRet, A52TOTCodRet, n53TOTValRetPerc, A53TOTValRetPerc, A1EmpresaId, A2FEFechaAlta, A3FECabId, A164TOTRetencPercepsId});
+				pr_default.close(5);
+				dsDefault.SmartCacheProvider.SetUpdated("FETOTRetencPerceps");
+				if ( context.Gx_err != 0 )
+				{
+					AV25error_BC = true;
+					AV10errorMsg = Gx_emsg + " " + AV86Llave;
+					returnInSub = true;
+					if (true) return;
+				}
+				/* Exiting from a For First loop. */
+				if (true) break;
+			}
+			pr_default.close(4);
+		}
+
 		public override void cleanup( )
 		{
 			CloseOpenCursors();
