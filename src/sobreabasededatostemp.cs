@@ -783,6 +783,51 @@ namespace GeneXus.Programs
                            if (true) return;
                         }
                      }
+                     else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"NroLinDet") == 0 )
+                     {
+                        S292040 ();
+                        if ( returnInSub )
+                        {
+                           this.cleanup();
+                           if (true) return;
+                        }
+                     }
+                     else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"NroSTI") == 0 )
+                     {
+                        S342108 ();
+                        if ( returnInSub )
+                        {
+                           this.cleanup();
+                           if (true) return;
+                        }
+                     }
+                     else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"NroLinDR") == 0 )
+                     {
+                        S352120 ();
+                        if ( returnInSub )
+                        {
+                           this.cleanup();
+                           if (true) return;
+                        }
+                     }
+                     else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"NroLinMP") == 0 )
+                     {
+                        S362132 ();
+                        if ( returnInSub )
+                        {
+                           this.cleanup();
+                           if (true) return;
+                        }
+                     }
+                     else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"NroLinRef") == 0 )
+                     {
+                        S372144 ();
+                        if ( returnInSub )
+                        {
+                           this.cleanup();
+                           if (true) return;
+                        }
+                     }
                      // The RUCEmisor of Compl_Fiscal_Data is not the issuer's.
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"Compl_Fiscal_Data") == 0 )
                      {

@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using Xunit;
@@ -7,17 +8,20 @@ namespace Tests
 {
    public class SobreTests
    {
-      const string Ns = "xmlns:ns0=\"http://cfe.dgi.gub.uy\"";
+      /// <summary>The XML with every element in the ns0 prefix.</summary>
+      static string Ns0(string xml) => Regex.Replace(xml, "<(/?)(\\w)", "<$1ns0:$2");
 
-      static string Cfe(int nro, string receptor = "", string detalle = "") =>
-         "<ns0:CFE version=\"1.0\"><ns0:eFact><ns0:TmstFirma>2026-03-05T14:07:09-03:00</ns0:TmstFirma><ns0:Encabezado>"
-         + $"<ns0:IdDoc><ns0:TipoCFE>111</ns0:TipoCFE><ns0:Serie>A</ns0:Serie><ns0:Nro>{nro}</ns0:Nro><ns0:FchEmis>2026-03-05</ns0:FchEmis></ns0:IdDoc>"
-         + "<ns0:Emisor><ns0:RUCEmisor>210000000011</ns0:RUCEmisor><ns0:RznSoc>Emisor SA</ns0:RznSoc><ns0:Telefono>29000000</ns0:Telefono><ns0:Telefono>099000000</ns0:Telefono></ns0:Emisor>"
+      static string Cfe(int nro, string receptor = "", string detalle = "") => Ns0(
+         "<CFE version=\"1.0\"><eFact><TmstFirma>2026-03-05T14:07:09-03:00</TmstFirma><Encabezado>"
+         + $"<IdDoc><TipoCFE>111</TipoCFE><Serie>A</Serie><Nro>{nro}</Nro><FchEmis>2026-03-05</FchEmis></IdDoc>"
+         + "<Emisor><RUCEmisor>210000000011</RUCEmisor><RznSoc>Emisor SA</RznSoc><Telefono>29000000</Telefono><Telefono>099000000</Telefono></Emisor>"
          + receptor
-         + "<ns0:Totales><ns0:TpoMoneda>UYU</ns0:TpoMoneda><ns0:MntTotal>122.50</ns0:MntTotal><ns0:RetencPercep><ns0:CodRet>1146</ns0:CodRet><ns0:ValRetPerc>10.25</ns0:ValRetPerc></ns0:RetencPercep></ns0:Totales>"
-         + "</ns0:Encabezado>" + detalle + "</ns0:eFact></ns0:CFE>";
+         + "<Totales><TpoMoneda>UYU</TpoMoneda><MntTotal>122.50</MntTotal><RetencPercep><CodRet>1146</CodRet><ValRetPerc>10.25</ValRetPerc></RetencPercep></Totales>"
+         + "</Encabezado>" + detalle + "</eFact></CFE>");
 
-      static string Sobre(params string[] cfes) => $"<ns0:EnvioCFE {Ns}><ns0:Caratula/>" + string.Concat(cfes) + "</ns0:EnvioCFE>";
+      static string Sobre(params string[] cfes) => "<ns0:EnvioCFE xmlns:ns0=\"http://cfe.dgi.gub.uy\"><ns0:Caratula/>" + string.Concat(cfes) + "</ns0:EnvioCFE>";
+
+      static string Item(int nro, string contenido) => $"<Item><NroLinDet>{nro}</NroLinDet>{contenido}</Item>";
 
       static (IGxCollection ids, string msg, bool error) Store(long empresa, string sobre)
       {
@@ -44,7 +48,7 @@ namespace Tests
       public void AReceiverFoundInEFacRUTEmisorGetsItsMail()
       {
          Db.Column("INSERT OR REPLACE INTO eFacRUTEmisor (eFacRUTEmisorDocNro, eFacRUTEmisorMail) VALUES ('219999990019', 'compras@receptor.uy')");
-         Store(6002, Sobre(Cfe(1, "<ns0:Receptor><ns0:TipoDocRecep>2</ns0:TipoDocRecep><ns0:DocRecep>219999990019</ns0:DocRecep></ns0:Receptor>")));
+         Store(6002, Sobre(Cfe(1, "<Receptor><TipoDocRecep>2</TipoDocRecep><DocRecep>219999990019</DocRecep></Receptor>")));
          Assert.Equal("compras@receptor.uy", Db.Column("SELECT FECorreoReceptor FROM FEFactura WHERE EmpresaId = 6002")[0]);
       }
 
@@ -56,6 +60,42 @@ namespace Tests
          Assert.Contains("Line 1", msg);
          Assert.Equal(0, ids.Count);
          Assert.Empty(Db.Column("SELECT FECabId FROM FEFactura WHERE EmpresaId = 6003"));
+      }
+      [Fact]
+      public void TheLinesAndTheLevelsBelowTheHeaderAreStoredWithTheirValues()
+      {
+         var (_, msg, error) = Store(6004, Sobre(Cfe(1, "", "<Detalle>"
+            + Item(1, "<CodItem><TpoCod>INT1</TpoCod><Cod>A-1</Cod></CodItem><CodItem><TpoCod>EAN</TpoCod><Cod>779</Cod></CodItem><IndFact>3</IndFact>"
+               + "<NomItem>Lapiz</NomItem><Cantidad>2</Cantidad><PrecioUnitario>50</PrecioUnitario><DescuentoMonto>10</DescuentoMonto>"
+               + "<SubDescuento><DescTipo>2</DescTipo><DescVal>10</DescVal></SubDescuento><RecargoMnt>5</RecargoMnt><SubRecargo><RecargoTipo>2</RecargoTipo><RecargoVal>5</RecargoVal></SubRecargo>"
+               + "<RetencPercep><CodRet>1146</CodRet><Tasa>7</Tasa><MntSujetoaRet>100</MntSujetoaRet><ValRetPerc>7</ValRetPerc></RetencPercep><MontoItem>95</MontoItem>")
+            + Item(2, "<CodItem><TpoCod>INT1</TpoCod><Cod>B-2</Cod></CodItem><NomItem>Goma</NomItem><MontoItem>27.5</MontoItem>") + "</Detalle>"
+            + "<SubTotInfo><STI_Item><NroSTI>1</NroSTI><GlosaSTI>Subtotal</GlosaSTI><OrdenSTI>1</OrdenSTI><ValSubtotSTI>122.5</ValSubtotSTI></STI_Item></SubTotInfo>"
+            + "<DscRcgGlobal><DRG_Item><NroLinDR>1</NroLinDR><TpoMovDR>D</TpoMovDR><TpoDR>2</TpoDR><GlosaDR>Pronto pago</GlosaDR><ValorDR>3</ValorDR></DRG_Item></DscRcgGlobal>"
+            + "<MediosPago><MedioPago><NroLinMP>1</NroLinMP><CodMP>1</CodMP><GlosaMP>Efectivo</GlosaMP><ValorPago>122.5</ValorPago></MedioPago></MediosPago>"
+            + "<Referencia><Referencia><NroLinRef>1</NroLinRef><TpoDocRef>111</TpoDocRef><Serie>B</Serie><NroCFERef>10</NroCFERef><FechaCFEref>2026-02-01</FechaCFEref></Referencia></Referencia>")));
+         Assert.False(error, msg);
+         string Rows(string columns, string table) => (string)Db.Column($"SELECT group_concat({columns}, ';') FROM (SELECT * FROM {table} WHERE EmpresaId = 6004 ORDER BY 4, 5)")[0];
+         Assert.Equal("1|Lapiz|2|50|10|5|95;2|Goma|||||27.5", Rows("DETNroLinDet || '|' || DETNomItem || '|' || ifnull(DETCantidad, '') || '|' || ifnull(DETPrecioUnitario, '') || '|' || ifnull(DETDescuentoMonto, '') || '|' || ifnull(DETRecargoMnt, '') || '|' || DETMontoItem", "FEDetalle"));
+         Assert.Equal("1|1|A-1;1|2|779;2|1|B-2", Rows("DETNroLinDet || '|' || DETCodItemId || '|' || DETCod", "FEDetalleDETCodItems"));
+         Assert.Equal("1|1|2|10", Rows("DETNroLinDet || '|' || DETDescId || '|' || DETDescTipo || '|' || DETDescVal", "FEDetalleDetSubDescuentos"));
+         Assert.Equal("1|1|2|5", Rows("DETNroLinDet || '|' || DetRecargoId || '|' || DETRecargoTipo || '|' || DETRecargoVal", "FEDetalleDETSubRecargos"));
+         Assert.Equal("1|1|1146|7|100|7", Rows("DETNroLinDet || '|' || DetRetPercId || '|' || DETCodRet || '|' || DETTasa || '|' || DETMntSujetoaRet || '|' || DETValRetPerc", "FEDetalleDETRetencPerceps"));
+         Assert.Equal("1|Subtotal|1|122.5", Rows("SUBNroSTI || '|' || SUBGlosaSTI || '|' || SUBOrdenSTI || '|' || SUBValSubtotSTI", "FESubTotalInfo"));
+         Assert.Equal("1|D|2|Pronto pago|3", Rows("DRGNroLinDR || '|' || DRGTpoMovDR || '|' || DRGTpoDR || '|' || DRGGlosaDR || '|' || DRGValorDR", "FEDscRcgGlobal"));
+         Assert.Equal("1|1|Efectivo|122.5", Rows("MPNroLinMP || '|' || MPCodMP || '|' || MPGlosaMP || '|' || MPValorPago", "FEMediosPago"));
+         Assert.Equal("1|111|B|10|2026-02-01 00:00:00", Rows("REFNroLinRef || '|' || REFTpoDocRef || '|' || REFSerie || '|' || REFNroCFERef || '|' || REFFechaCFEref", "FEReferencia"));
+         Assert.Equal("A", Db.Column("SELECT FEIDDocSerie FROM FEFactura WHERE EmpresaId = 6004")[0]);
+      }
+
+      [Fact]
+      public void TwoItemsWithOneNroLinDetStopTheRunWithTheKeyInTheError()
+      {
+         var (ids, msg, error) = Store(6005, Sobre(Cfe(1, "", "<Detalle>" + Item(1, "<NomItem>Lapiz</NomItem>") + Item(1, "<NomItem>Goma</NomItem>") + "</Detalle>")));
+         Assert.True(error);
+         Assert.EndsWith(" AltaFacturaElectronicaDetalle: 6005-" + DateTime.Today.ToString("dd/MM/yy") + "-1-1", msg);
+         Assert.Equal(0, ids.Count);
+         Assert.Equal(new object[] { "Lapiz" }, Db.Column("SELECT DETNomItem FROM FEDetalle WHERE EmpresaId = 6005"));
       }
    }
 }
