@@ -275,6 +275,9 @@ namespace GeneXus.Programs {
       private void executePrivate( )
       {
          new prcdebug(context ).execute(  "procesar sobre interno ") ;
+         // The submitted envelope is handed on for the company of the submitted RUC.
+         AV23ContenidoSobre = AV33xmlEntrada;
+         AV31EmpresaId = AV32EmpresaRUC;
          // The error text and flag come straight from internal processing and become this
          // procedure's outputs.
          new procesarsobreinterno(context ).execute(  AV31EmpresaId, AV23ContenidoSobre, out  AV20colFecabid, out  AV11ErrorMsg, out  AV12error) ;

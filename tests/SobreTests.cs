@@ -97,5 +97,23 @@ namespace Tests
          Assert.Equal(0, ids.Count);
          Assert.Equal(new object[] { "Lapiz" }, Db.Column("SELECT DETNomItem FROM FEDetalle WHERE EmpresaId = 6005"));
       }
+      static readonly string Example = System.IO.File.ReadAllText(System.IO.Path.Combine(AppContext.BaseDirectory, "../../../../example/sobre.xml"));
+
+      [Fact]
+      public void ProcesarsobreinternoStoresTheEnvelopeUnderTheCompany()
+      {
+         new procesarsobreinterno().execute(7001, Example, out IGxCollection ids, out string msg, out bool error);
+         Assert.False(error, msg);
+         Assert.Equal(2, ids.Count);
+         Assert.Equal(new object[] { 1L, 2L }, Db.Column("SELECT FECabId FROM FEFactura WHERE EmpresaId = 7001 ORDER BY FECabId"));
+      }
+
+      [Fact]
+      public void LogicaaltadocumentoStoresTheSubmittedEnvelopeUnderTheRuc()
+      {
+         new logicaaltadocumento().execute(210000000099, Example, "", "", "", 0, out _, out string msg, out bool error);
+         Assert.False(error, msg);
+         Assert.Equal(new object[] { 1524L, 1525L }, Db.Column("SELECT FEIDDocNro FROM FEFactura WHERE EmpresaId = 210000000099 ORDER BY FECabId"));
+      }
    }
 }
