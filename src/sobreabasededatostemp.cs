@@ -175,6 +175,7 @@ namespace GeneXus.Programs
       /// </summary>
       private void executePrivate( )
       {
+         returnInSub = false;
          // The envelope is read whole first, keeping the raw XML of each CFE, so that malformed XML
          // stores nothing.
          AV8xmlreader.OpenFromString(AV9xmlSobreEE);

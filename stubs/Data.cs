@@ -166,7 +166,8 @@ namespace GeneXus.Data.NTier.ADO
          return result;
       }
 
-      /// <summary>0 when the statement ran, 1 when an insert met an existing key.</summary>
+      /// <summary>0 when the statement ran, 1 when an insert met an existing key (SQLite's primary
+      /// key or unique constraint).</summary>
       public short Execute( string sql, Object[] parms )
       {
          try

@@ -50,22 +50,20 @@ namespace GeneXus.XML
          {
             return 0;
          }
-         XmlElement next = null;
+         XmlElement next;
          if ( node == null )
          {
             next = document.DocumentElement;
          }
          else if ( ! closing )
          {
+            // An element with no child element ends at once.
             next = NextElement(node.FirstChild);
             closing = next == null;
-            if ( closing )
-            {
-               return 1;
-            }
          }
          else
          {
+            // After an element's end come its next sibling, else its parent's end.
             next = NextElement(node.NextSibling);
             if ( next == null )
             {
@@ -78,8 +76,11 @@ namespace GeneXus.XML
                return 1;
             }
          }
-         node = next;
-         closing = false;
+         if ( next != null )
+         {
+            node = next;
+            closing = false;
+         }
          return 1;
       }
 
@@ -88,11 +89,6 @@ namespace GeneXus.XML
       {
          closing = true;
          return node.OuterXml;
-      }
-
-      public void Close( )
-      {
-         document = null;
       }
 
       static XmlElement NextElement( XmlNode n )
