@@ -4,15 +4,17 @@ namespace GeneXus.Procedure
    using GeneXus.Application;
    using GeneXus.Resources;
 
-   public abstract class GXProcedure
+   public class GXProcedure
    {
-      public IGxContext context;
+      protected IGxContext context;
       protected bool IsMain;
 
       /// <summary>The context's message list, where a caller reads what a procedure added.</summary>
       public msglist GX_msglist => context.GX_msglist;
 
-      public abstract void initialize( );
+      public virtual void initialize( )
+      {
+      }
 
       public virtual void cleanup( )
       {

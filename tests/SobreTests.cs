@@ -55,9 +55,12 @@ namespace Tests
       [Fact]
       public void MalformedXmlGivesTheReadersErrorAndStoresNothing()
       {
-         var (ids, msg, error) = Store(6003, Sobre(Cfe(1)) + "<ns0:CFE>");
+         string sobre = Sobre(Cfe(1)) + "<ns0:CFE>";
+         var reader = new GeneXus.XML.GXXMLReader("");
+         reader.OpenFromString(sobre);
+         var (ids, msg, error) = Store(6003, sobre);
          Assert.True(error);
-         Assert.Contains("Line 1", msg);
+         Assert.Equal(reader.ErrDescription, msg);
          Assert.Equal(0, ids.Count);
          Assert.Empty(Db.Column("SELECT FECabId FROM FEFactura WHERE EmpresaId = 6003"));
       }
