@@ -11,22 +11,10 @@ namespace GeneXus.Programs {
    /// </summary>
    public class prcdamenextfecabid : GXProcedure
    {
-      public prcdamenextfecabid( )
-      {
-         context = new GxContext( ) ;
-         DataStoreUtil.LoadDataStores( context);
-         IsMain = true;
-         context.SetDefaultTheme("Classic");
-      }
-
       public prcdamenextfecabid( IGxContext context )
       {
          this.context = context;
          IsMain = false;
-      }
-
-      public void release( )
-      {
       }
 
       public void execute( long aP0_EmpresaId ,

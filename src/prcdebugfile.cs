@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;
-using System.Threading;
 namespace GeneXus.Programs {
    /// <summary>
    /// Appends one line, date-time, program name and message, to debug.log in the context's
@@ -12,22 +11,10 @@ namespace GeneXus.Programs {
    /// </summary>
    public class prcdebugfile : GXProcedure
    {
-      public prcdebugfile( )
-      {
-         context = new GxContext( ) ;
-         DataStoreUtil.LoadDataStores( context);
-         IsMain = true;
-         context.SetDefaultTheme("Classic");
-      }
-
       public prcdebugfile( IGxContext context )
       {
          this.context = context;
          IsMain = false;
-      }
-
-      public void release( )
-      {
       }
 
       public void execute( string aP0_Pgmname ,
@@ -37,31 +24,6 @@ namespace GeneXus.Programs {
          this.AV9mensaje = aP1_mensaje;
          initialize();
          executePrivate();
-      }
-
-      public void executeSubmit( string aP0_Pgmname ,
-                                 string aP1_mensaje )
-      {
-         prcdebugfile objprcdebugfile;
-         objprcdebugfile = new prcdebugfile();
-         objprcdebugfile.AV8Pgmname = aP0_Pgmname;
-         objprcdebugfile.AV9mensaje = aP1_mensaje;
-         objprcdebugfile.context.SetSubmitInitialConfig(context);
-         objprcdebugfile.initialize();
-         ThreadPool.QueueUserWorkItem( new WaitCallback( executePrivateCatch), objprcdebugfile);
-      }
-
-      private void executePrivateCatch( object stateInfo )
-      {
-         try
-         {
-            ((prcdebugfile)stateInfo).executePrivate();
-         }
-         catch ( Exception e )
-         {
-            GXUtil.SaveToEventLog("Design", e);
-            throw e ;
-         }
       }
 
       private void executePrivate( )
