@@ -15,7 +15,6 @@ namespace GeneXus.Application
       LocalUtil localUtil { get; }
       msglist GX_msglist { get; }
       Dictionary<string, GxDataStore> DataStores { get; }
-      string Theme { get; }
       string GetMessage( string id, string language );
       string GetPhysicalPath( );
       GxDataStore GetDataStore( string name );
@@ -35,7 +34,6 @@ namespace GeneXus.Application
       public LocalUtil localUtil { get; } = new LocalUtil();
       public msglist GX_msglist { get; } = new msglist();
       public Dictionary<string, GxDataStore> DataStores { get; } = new Dictionary<string, GxDataStore>();
-      public string Theme { get; private set; } = "";
 
       /// <summary>The text of a message id; an unknown id is returned as it is.</summary>
       public string GetMessage( string id, string language )
@@ -53,15 +51,15 @@ namespace GeneXus.Application
          return DataStores[name];
       }
 
+      /// <summary>A library shows no screens, so a theme changes nothing.</summary>
       public void SetDefaultTheme( string theme )
       {
-         Theme = theme;
       }
 
-      /// <summary>A submitted procedure runs with the theme of the context that submitted it.</summary>
+      /// <summary>A submitted procedure's context loads its own data stores; nothing else is carried
+      /// over.</summary>
       public void SetSubmitInitialConfig( IGxContext context )
       {
-         Theme = context.Theme;
       }
 
       public void CloseConnections( )

@@ -30,14 +30,11 @@ namespace GeneXus.Data.NTier
       public SmartCacheProvider SmartCacheProvider { get; } = new SmartCacheProvider();
    }
 
-   /// <summary>Keeps when each table was last changed, so that what was read before is known stale.</summary>
+   /// <summary>The stand-in caches no reads, so a changed table leaves nothing stale.</summary>
    public class SmartCacheProvider
    {
-      public Dictionary<string, DateTime> Updated { get; } = new Dictionary<string, DateTime>();
-
       public void SetUpdated( string table )
       {
-         Updated[table] = DateTime.Now;
       }
    }
 

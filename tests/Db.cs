@@ -1,7 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Runtime.CompilerServices;
-using Microsoft.Data.Sqlite;
+using GeneXus.Data.NTier.ADO;
 
 namespace Tests
 {
@@ -16,21 +17,19 @@ namespace Tests
          Environment.SetEnvironmentVariable("GX_CONNECTION_DEFAULT", File);
       }
 
-      /// <summary>The first column of each row of the query, with @p0, @p1... bound to the values.</summary>
-      public static object[] Column(string sql, params object[] values)
+      /// <summary>The first column of each row of the query, read through the "Default" data store's
+      /// connection, which gives a new file its tables.</summary>
+      public static object[] Column(string sql)
       {
-         using var connection = new SqliteConnection("Data Source=" + File);
-         connection.Open();
-         var schema = connection.CreateCommand();
-         schema.CommandText = System.IO.File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Default.sql"));
-         schema.ExecuteNonQuery();
-         var command = connection.CreateCommand();
-         command.CommandText = sql;
-         for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i]);
-         var rows = new System.Collections.Generic.List<object>();
-         using var reader = command.ExecuteReader();
-         while (reader.Read()) rows.Add(reader.GetValue(0));
-         return rows.ToArray();
+         var connection = new GxConnection(File);
+         try
+         {
+            return connection.Select(sql, Array.Empty<object>()).Select(row => row[0]).ToArray();
+         }
+         finally
+         {
+            connection.Close();
+         }
       }
    }
 }
