@@ -77,7 +77,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Same flow as execute, but the final CMN value is handed back as the return value.
+      /// Same flow as execute, but CMN, which it is not handed, starts empty and its final value is
+      /// handed back as the return value.
       /// </summary>
       public string executeUdp( long aP0_empresaID ,
                                 long aP1_sobreEEId ,
@@ -98,7 +99,7 @@ namespace GeneXus.Programs
          this.AV67mistral = aP6_mistral;
          this.AV71IDUnicoOSerie = aP7_IDUnicoOSerie;
          this.AV69CMNumero = aP8_CMNumero;
-         this.AV70CMN = aP9_CMN;
+         this.AV70CMN = "" ;
          initialize();
          executePrivate();
          aP3_colFECabid=this.AV62colFECabid;

@@ -45,6 +45,14 @@ namespace Tests
       }
 
       [Fact]
+      public void TheUdpFormStoresTheEnvelopeAndReturnsAnEmptyCmn()
+      {
+         short mistral = 0; string serie = ""; long numero = 0;
+         Assert.Equal("", new sobreabasededatostemp().executeUdp(6006, 0, Sobre(Cfe(1)), out IGxCollection ids, out _, out _, ref mistral, ref serie, ref numero));
+         Assert.Equal(1, ids.Count);
+      }
+
+      [Fact]
       public void AReceiverFoundInEFacRUTEmisorGetsItsMail()
       {
          Db.Column("INSERT OR REPLACE INTO eFacRUTEmisor (eFacRUTEmisorDocNro, eFacRUTEmisorMail) VALUES ('219999990019', 'compras@receptor.uy')");
