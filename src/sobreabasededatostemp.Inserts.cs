@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
 		/// Creates the invoice header and fixes the key that every later insert reuses, so it must
 		/// run before any other insert of this invoice.
 		/// </summary>
-		protected void S111810( )
+		protected void AltaFacturaElectronica( )
 		{
 			// A zero AV31sobreEEId marks the invoice as not external (flag 0); any other value
 			// sets the flag to 1.
@@ -55,9 +55,8 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Writes one withholding/perception total row keyed by the header and index AV15i.
 		/// </summary>
-		protected void S121824( )
+		protected void AltaTotRetenPerceps( )
 		{
-			/* 'AltaTotRetenPerceps' Routine */
 			AV86Llave = "AltaTotRetenPerceps: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV15i), 4, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -83,9 +82,8 @@ namespace GeneXus.Programs {
 		/// Writes one detail line keyed by the header and AV72DetNroLinDet. The item code,
 		/// discount, surcharge and withholding routines below reuse that same line number.
 		/// </summary>
-		protected void S131836( )
+		protected void AltaFacturaElectronicaDetalle( )
 		{
-			/* 'AltaFacturaElectronicaDetalle' Routine */
 			AV86Llave = "AltaFacturaElectronicaDetalle: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV72DetNroLinDet), 3, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -111,9 +109,8 @@ namespace GeneXus.Programs {
 		/// Item code row for the current detail line. AV72DetNroLinDet and AV15i must both be set
 		/// by the caller.
 		/// </summary>
-		protected void S141847( )
+		protected void AltaFacturaElectronicaDetalleDETCodItems( )
 		{
-			/* 'AltaFacturaElectronicaDetalleDETCodItems' Routine */
 			AV86Llave = "AltaFacturaElectronicaDetalleDETCodItems: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV72DetNroLinDet), 3, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV15i), 4, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -139,9 +136,8 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Discount row for the current detail line, numbered by AV78DETDescId.
 		/// </summary>
-		protected void S151859( )
+		protected void AltaFacturaElectronicaDetalleSubDescuentos( )
 		{
-			/* 'AltaFacturaElectronicaDetalleSubDescuentos' Routine */
 			AV86Llave = "AltaFacturaElectronicaDetalleSubDescuentos: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV72DetNroLinDet), 3, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV78DETDescId), 4, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -167,9 +163,8 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Surcharge row for the current detail line, numbered by AV79DetRecargoId.
 		/// </summary>
-		protected void S161871( )
+		protected void AltaFacturaElectronicaDetalleSubRecargos( )
 		{
-			/* 'AltaFacturaElectronicaDetalleSubRecargos' Routine */
 			AV86Llave = "AltaFacturaElectronicaDetalleSubRecargos: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV72DetNroLinDet), 3, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV79DetRecargoId), 4, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -195,9 +190,8 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Withholding/perception row for the current detail line, numbered by AV80DetRetPercId.
 		/// </summary>
-		protected void S171883( )
+		protected void AltaFacturaElectronicaDetalleRetencPerceps( )
 		{
-			/* 'AltaFacturaElectronicaDetalleRetencPerceps' Routine */
 			AV86Llave = "AltaFacturaElectronicaDetalleRetencPerceps: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV72DetNroLinDet), 3, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV80DetRetPercId), 4, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -223,9 +217,8 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Subtotal information row, keyed by the header and AV73SUBNroSTI only.
 		/// </summary>
-		protected void S181895( )
+		protected void AltaFacturaElectronicaSubTotalInfo( )
 		{
-			/* 'AltaFacturaElectronicaSubTotalInfo' Routine */
 			AV86Llave = "AltaFacturaElectronicaSubTotalInfo: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV73SUBNroSTI), 2, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -250,9 +243,8 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Global discount/surcharge row, keyed by the header and AV74DRGNroLinDR.
 		/// </summary>
-		protected void S191906( )
+		protected void AltaFacturaElectronicaDscRcgGlobal( )
 		{
-			/* 'AltaFacturaElectronicaDscRcgGlobal' Routine */
 			AV86Llave = "AltaFacturaElectronicaDscRcgGlobal: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV74DRGNroLinDR), 2, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -277,9 +269,8 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Payment method row, keyed by the header and AV75MPNroLinMP.
 		/// </summary>
-		protected void S201917( )
+		protected void AltaFacturaElectronicaMediosPago( )
 		{
-			/* 'AltaFacturaElectronicaMediosPago' Routine */
 			AV86Llave = "AltaFacturaElectronicaMediosPago: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV75MPNroLinMP), 2, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -304,9 +295,8 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Reference row, keyed by the header and AV76REFNroLinRef.
 		/// </summary>
-		protected void S211928( )
+		protected void AltaFacturaElectronicaReferencia( )
 		{
-			/* 'AltaFacturaElectronicaReferencia' Routine */
 			AV86Llave = "AltaFacturaElectronicaReferencia: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV76REFNroLinRef), 2, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;

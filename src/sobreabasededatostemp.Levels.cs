@@ -7,14 +7,13 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
 	public partial class sobreabasededatostemp : GXProcedure {
 		/// <summary>
-		/// Stores one FETOTRetencPerceps row: S121824 inserts its key, then the row
+		/// Stores one FETOTRetencPerceps row: AltaTotRetenPerceps inserts its key, then the row
 		/// takes the elements up to the end of RetencPercep.
 		/// </summary>
-		protected void S282026( )
+		protected void ProcesarTotRetencPerceps( )
 		{
-			/* 'ProcesarTotRetencPerceps' Routine */
 			AV15i = (short)(AV15i+1);
-			S121824 ();
+			AltaTotRetenPerceps ();
 			if ( context.Gx_err != 0 )
 			{
 				AV25error_BC = true;
@@ -67,18 +66,17 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Stores one FEDetalle row: S131836 inserts its key, then the row
+		/// Stores one FEDetalle row: AltaFacturaElectronicaDetalle inserts its key, then the row
 		/// takes the elements up to the end of Item.
 		/// </summary>
-		protected void S292040( )
+		protected void ProcesarDetalle( )
 		{
-			/* 'ProcesarDetalle' Routine */
 			AV72DetNroLinDet = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
 			AV15i = 0;
 			AV78DETDescId = 0;
 			AV79DetRecargoId = 0;
 			AV80DetRetPercId = 0;
-			S131836 ();
+			AltaFacturaElectronicaDetalle ();
 			if ( context.Gx_err != 0 )
 			{
 				AV25error_BC = true;
@@ -184,7 +182,7 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"CodItem") == 0 )
 						{
-							S302060 ();
+							ProcesarDETCodItems ();
 							if ( returnInSub )
 							{
 								if (true) return;
@@ -192,7 +190,7 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"SubDescuento") == 0 )
 						{
-							S312072 ();
+							ProcesarDetSubDescuentos ();
 							if ( returnInSub )
 							{
 								if (true) return;
@@ -200,7 +198,7 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"SubRecargo") == 0 )
 						{
-							S322084 ();
+							ProcesarDETSubRecargos ();
 							if ( returnInSub )
 							{
 								if (true) return;
@@ -208,7 +206,7 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"RetencPercep") == 0 )
 						{
-							S332096 ();
+							ProcesarDETRetencPerceps ();
 							if ( returnInSub )
 							{
 								if (true) return;
@@ -233,14 +231,13 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Stores one FEDetalleDETCodItems row: S141847 inserts its key, then the row
+		/// Stores one FEDetalleDETCodItems row: AltaFacturaElectronicaDetalleDETCodItems inserts its key, then the row
 		/// takes the elements up to the end of CodItem.
 		/// </summary>
-		protected void S302060( )
+		protected void ProcesarDETCodItems( )
 		{
-			/* 'ProcesarDETCodItems' Routine */
 			AV15i = (short)(AV15i+1);
-			S141847 ();
+			AltaFacturaElectronicaDetalleDETCodItems ();
 			if ( context.Gx_err != 0 )
 			{
 				AV25error_BC = true;
@@ -294,14 +291,13 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Stores one FEDetalleDetSubDescuentos row: S151859 inserts its key, then the row
+		/// Stores one FEDetalleDetSubDescuentos row: AltaFacturaElectronicaDetalleSubDescuentos inserts its key, then the row
 		/// takes the elements up to the end of SubDescuento.
 		/// </summary>
-		protected void S312072( )
+		protected void ProcesarDetSubDescuentos( )
 		{
-			/* 'ProcesarDetSubDescuentos' Routine */
 			AV78DETDescId = (short)(AV78DETDescId+1);
-			S151859 ();
+			AltaFacturaElectronicaDetalleSubDescuentos ();
 			if ( context.Gx_err != 0 )
 			{
 				AV25error_BC = true;
@@ -355,14 +351,13 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Stores one FEDetalleDETSubRecargos row: S161871 inserts its key, then the row
+		/// Stores one FEDetalleDETSubRecargos row: AltaFacturaElectronicaDetalleSubRecargos inserts its key, then the row
 		/// takes the elements up to the end of SubRecargo.
 		/// </summary>
-		protected void S322084( )
+		protected void ProcesarDETSubRecargos( )
 		{
-			/* 'ProcesarDETSubRecargos' Routine */
 			AV79DetRecargoId = (short)(AV79DetRecargoId+1);
-			S161871 ();
+			AltaFacturaElectronicaDetalleSubRecargos ();
 			if ( context.Gx_err != 0 )
 			{
 				AV25error_BC = true;
@@ -416,14 +411,13 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Stores one FEDetalleDETRetencPerceps row: S171883 inserts its key, then the row
+		/// Stores one FEDetalleDETRetencPerceps row: AltaFacturaElectronicaDetalleRetencPerceps inserts its key, then the row
 		/// takes the elements up to the end of RetencPercep.
 		/// </summary>
-		protected void S332096( )
+		protected void ProcesarDETRetencPerceps( )
 		{
-			/* 'ProcesarDETRetencPerceps' Routine */
 			AV80DetRetPercId = (short)(AV80DetRetPercId+1);
-			S171883 ();
+			AltaFacturaElectronicaDetalleRetencPerceps ();
 			if ( context.Gx_err != 0 )
 			{
 				AV25error_BC = true;
@@ -491,14 +485,13 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Stores one FESubTotalInfo row: S181895 inserts its key, then the row
+		/// Stores one FESubTotalInfo row: AltaFacturaElectronicaSubTotalInfo inserts its key, then the row
 		/// takes the elements up to the end of STI_Item.
 		/// </summary>
-		protected void S342108( )
+		protected void ProcesarSubTotalInfo( )
 		{
-			/* 'ProcesarSubTotalInfo' Routine */
 			AV73SUBNroSTI = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
-			S181895 ();
+			AltaFacturaElectronicaSubTotalInfo ();
 			if ( context.Gx_err != 0 )
 			{
 				AV25error_BC = true;
@@ -558,14 +551,13 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Stores one FEDscRcgGlobal row: S191906 inserts its key, then the row
+		/// Stores one FEDscRcgGlobal row: AltaFacturaElectronicaDscRcgGlobal inserts its key, then the row
 		/// takes the elements up to the end of DRG_Item.
 		/// </summary>
-		protected void S352120( )
+		protected void ProcesarDscRcgGlobal( )
 		{
-			/* 'ProcesarDscRcgGlobal' Routine */
 			AV74DRGNroLinDR = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
-			S191906 ();
+			AltaFacturaElectronicaDscRcgGlobal ();
 			if ( context.Gx_err != 0 )
 			{
 				AV25error_BC = true;
@@ -646,14 +638,13 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Stores one FEMediosPago row: S201917 inserts its key, then the row
+		/// Stores one FEMediosPago row: AltaFacturaElectronicaMediosPago inserts its key, then the row
 		/// takes the elements up to the end of MedioPago.
 		/// </summary>
-		protected void S362132( )
+		protected void ProcesarMediosPago( )
 		{
-			/* 'ProcesarMediosPago' Routine */
 			AV75MPNroLinMP = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
-			S201917 ();
+			AltaFacturaElectronicaMediosPago ();
 			if ( context.Gx_err != 0 )
 			{
 				AV25error_BC = true;
@@ -720,14 +711,13 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Stores one FEReferencia row: S211928 inserts its key, then the row
+		/// Stores one FEReferencia row: AltaFacturaElectronicaReferencia inserts its key, then the row
 		/// takes the elements up to the end of Referencia.
 		/// </summary>
-		protected void S372144( )
+		protected void ProcesarReferencia( )
 		{
-			/* 'ProcesarReferencia' Routine */
 			AV76REFNroLinRef = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
-			S211928 ();
+			AltaFacturaElectronicaReferencia ();
 			if ( context.Gx_err != 0 )
 			{
 				AV25error_BC = true;

@@ -206,7 +206,7 @@ namespace GeneXus.Programs
             new addprefix(context ).execute(  AV8xmlreader.Prefix, out  GXt_char5) ;
             AV61prefix = GXt_char5;
             AV15i = 0;
-            S111810 ();
+            AltaFacturaElectronica ();
             if ( context.Gx_err != 0 )
             {
                AV25error_BC = true;
@@ -778,7 +778,7 @@ namespace GeneXus.Programs
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"RetencPercep") == 0 )
                      {
-                        S282026 ();
+                        ProcesarTotRetencPerceps ();
                         if ( returnInSub )
                         {
                            this.cleanup();
@@ -787,7 +787,7 @@ namespace GeneXus.Programs
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"NroLinDet") == 0 )
                      {
-                        S292040 ();
+                        ProcesarDetalle ();
                         if ( returnInSub )
                         {
                            this.cleanup();
@@ -796,7 +796,7 @@ namespace GeneXus.Programs
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"NroSTI") == 0 )
                      {
-                        S342108 ();
+                        ProcesarSubTotalInfo ();
                         if ( returnInSub )
                         {
                            this.cleanup();
@@ -805,7 +805,7 @@ namespace GeneXus.Programs
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"NroLinDR") == 0 )
                      {
-                        S352120 ();
+                        ProcesarDscRcgGlobal ();
                         if ( returnInSub )
                         {
                            this.cleanup();
@@ -814,7 +814,7 @@ namespace GeneXus.Programs
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"NroLinMP") == 0 )
                      {
-                        S362132 ();
+                        ProcesarMediosPago ();
                         if ( returnInSub )
                         {
                            this.cleanup();
@@ -823,7 +823,7 @@ namespace GeneXus.Programs
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"NroLinRef") == 0 )
                      {
-                        S372144 ();
+                        ProcesarReferencia ();
                         if ( returnInSub )
                         {
                            this.cleanup();
