@@ -84,12 +84,12 @@ namespace GeneXus.Programs {
          {
             // Str with length 2 and no decimals is trimmed so that only the digit follows the
             // added "0".
-            AV9numeroStr = "0" + StringUtil.Trim( StringUtil.Str( (decimal)(AV8numero), 2, 0));
+            AV9numeroStr = "0" + StringUtil.Trim( StringUtil.Str( AV8numero, 2, 0));
          }
          else
          {
             // Values of 10 and above are used as they are, trimmed of padding.
-            AV9numeroStr = StringUtil.Trim( StringUtil.Str( (decimal)(AV8numero), 2, 0));
+            AV9numeroStr = StringUtil.Trim( StringUtil.Str( AV8numero, 2, 0));
          }
          cleanup();
       }

@@ -274,7 +274,6 @@ namespace GeneXus.Programs {
          // finds no difference.
          O180FECorreoReceptor = "";
          AV11CFEString = "";
-         GXt_dtime1 = (DateTime)(DateTime.MinValue);
          P00864_A1EmpresaId = new long[1] ;
          P00864_A2FEFechaAlta = new DateTime[] {DateTime.MinValue} ;
          P00864_A3FECabId = new long[1] ;
@@ -438,20 +437,16 @@ namespace GeneXus.Programs {
          // Reset like the header dates so a reference with no stored date reads as MinValue rather
          // than a leftover value from the previous row.
          A101REFFechaCFEref = DateTime.MinValue;
-         GXt_date2 = DateTime.MinValue;
          AV49FEHash = "";
          AV48FEQRLink = "";
-         GXt_char3 = "";
-         GXt_char4 = "";
          AV44AbsolutePath = "";
          AV45errDesc = "";
          AV61prefix = "";
-         GXt_char5 = "";
          AV41text = "";
          AV88FECabEstadoFactura = "";
-         AV90FECabTmstFirma = (DateTime)(DateTime.MinValue);
+         AV90FECabTmstFirma = DateTime.MinValue;
          AV85FEFacturaIdUnico = "";
-         AV89FECabFechaResumen = (DateTime)(DateTime.MinValue);
+         AV89FECabFechaResumen = DateTime.MinValue;
          AV83FEIDDocSerie = "";
          AV86Llave = "";
          // Created empty; an empty collection means no header ids were gathered.
@@ -693,7 +688,6 @@ namespace GeneXus.Programs {
       private string AV71IDUnicoOSerie ;
       private string AV70CMN ;
       private string AV55CFEFirmado ;
-      private string GXt_char5 ;
       private string AV61prefix ;
       private string Gx_emsg ;
       private string AV86Llave ;
@@ -760,8 +754,6 @@ namespace GeneXus.Programs {
       private string A100REFRazonRef ;
       private string AV49FEHash ;
       private string AV48FEQRLink ;
-      private string GXt_char3 ;
-      private string GXt_char4 ;
       private string AV44AbsolutePath ;
       private string AV45errDesc ;
       private string AV41text ;
@@ -778,8 +770,6 @@ namespace GeneXus.Programs {
       private DateTime A13FEIDDocFchVenc ;
       private DateTime A109FECAEFVD ;
       private DateTime A108FECAEFA ;
-      private DateTime GXt_dtime1 ;
-      private DateTime GXt_date2 ;
       private DateTime A101REFFechaCFEref ;
       private DateTime AV90FECabTmstFirma ;
       private DateTime AV89FECabFechaResumen ;

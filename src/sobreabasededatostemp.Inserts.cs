@@ -57,7 +57,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void AltaTotRetenPerceps( )
 		{
-			AV86Llave = "AltaTotRetenPerceps: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV15i), 4, 0));
+			AV86Llave = "AltaTotRetenPerceps: " + StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( AV15i, 4, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
 			A2FEFechaAlta = Gx_date;
@@ -84,7 +84,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void AltaFacturaElectronicaDetalle( )
 		{
-			AV86Llave = "AltaFacturaElectronicaDetalle: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV72DetNroLinDet), 3, 0));
+			AV86Llave = "AltaFacturaElectronicaDetalle: " + StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( AV72DetNroLinDet, 3, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
 			A2FEFechaAlta = Gx_date;
@@ -111,7 +111,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void AltaFacturaElectronicaDetalleDETCodItems( )
 		{
-			AV86Llave = "AltaFacturaElectronicaDetalleDETCodItems: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV72DetNroLinDet), 3, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV15i), 4, 0));
+			AV86Llave = "AltaFacturaElectronicaDetalleDETCodItems: " + StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( AV72DetNroLinDet, 3, 0)) + "-" + StringUtil.Trim( StringUtil.Str( AV15i, 4, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
 			A2FEFechaAlta = Gx_date;
@@ -138,7 +138,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void AltaFacturaElectronicaDetalleSubDescuentos( )
 		{
-			AV86Llave = "AltaFacturaElectronicaDetalleSubDescuentos: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV72DetNroLinDet), 3, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV78DETDescId), 4, 0));
+			AV86Llave = "AltaFacturaElectronicaDetalleSubDescuentos: " + StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( AV72DetNroLinDet, 3, 0)) + "-" + StringUtil.Trim( StringUtil.Str( AV78DETDescId, 4, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
 			A2FEFechaAlta = Gx_date;
@@ -165,7 +165,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void AltaFacturaElectronicaDetalleSubRecargos( )
 		{
-			AV86Llave = "AltaFacturaElectronicaDetalleSubRecargos: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV72DetNroLinDet), 3, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV79DetRecargoId), 4, 0));
+			AV86Llave = "AltaFacturaElectronicaDetalleSubRecargos: " + StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( AV72DetNroLinDet, 3, 0)) + "-" + StringUtil.Trim( StringUtil.Str( AV79DetRecargoId, 4, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
 			A2FEFechaAlta = Gx_date;
@@ -192,7 +192,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void AltaFacturaElectronicaDetalleRetencPerceps( )
 		{
-			AV86Llave = "AltaFacturaElectronicaDetalleRetencPerceps: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV72DetNroLinDet), 3, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV80DetRetPercId), 4, 0));
+			AV86Llave = "AltaFacturaElectronicaDetalleRetencPerceps: " + StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( AV72DetNroLinDet, 3, 0)) + "-" + StringUtil.Trim( StringUtil.Str( AV80DetRetPercId, 4, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
 			A2FEFechaAlta = Gx_date;
@@ -219,7 +219,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void AltaFacturaElectronicaSubTotalInfo( )
 		{
-			AV86Llave = "AltaFacturaElectronicaSubTotalInfo: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV73SUBNroSTI), 2, 0));
+			AV86Llave = "AltaFacturaElectronicaSubTotalInfo: " + StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( AV73SUBNroSTI, 2, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
 			A2FEFechaAlta = Gx_date;
@@ -245,7 +245,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void AltaFacturaElectronicaDscRcgGlobal( )
 		{
-			AV86Llave = "AltaFacturaElectronicaDscRcgGlobal: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV74DRGNroLinDR), 2, 0));
+			AV86Llave = "AltaFacturaElectronicaDscRcgGlobal: " + StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( AV74DRGNroLinDR, 2, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
 			A2FEFechaAlta = Gx_date;
@@ -271,7 +271,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void AltaFacturaElectronicaMediosPago( )
 		{
-			AV86Llave = "AltaFacturaElectronicaMediosPago: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV75MPNroLinMP), 2, 0));
+			AV86Llave = "AltaFacturaElectronicaMediosPago: " + StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( AV75MPNroLinMP, 2, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
 			A2FEFechaAlta = Gx_date;
@@ -297,7 +297,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void AltaFacturaElectronicaReferencia( )
 		{
-			AV86Llave = "AltaFacturaElectronicaReferencia: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV76REFNroLinRef), 2, 0));
+			AV86Llave = "AltaFacturaElectronicaReferencia: " + StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0)) + "-" + context.localUtil.Format( Gx_date, "99/99/99") + "-" + StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0)) + "-" + StringUtil.Trim( StringUtil.Str( AV76REFNroLinRef, 2, 0));
 			new prcdebugfile(context ).execute(  AV95Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
 			A2FEFechaAlta = Gx_date;

@@ -776,9 +776,7 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"FechaCFEref") == 0 )
 						{
-							GXt_date2 = A101REFFechaCFEref;
-							new prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  GXt_date2) ;
-							A101REFFechaCFEref = GXt_date2;
+							new prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  A101REFFechaCFEref) ;
 							n101REFFechaCFEref = false;
 						}
 					}

@@ -202,9 +202,7 @@ namespace GeneXus.Programs
             AV8xmlreader.OpenFromString(AV55CFEFirmado);
             AV8xmlreader.Read();
             // The CFE element's own prefix is the one its elements are compared with.
-            GXt_char5 = AV61prefix;
-            new addprefix(context ).execute(  AV8xmlreader.Prefix, out  GXt_char5) ;
-            AV61prefix = GXt_char5;
+            new addprefix(context ).execute(  AV8xmlreader.Prefix, out  AV61prefix) ;
             AV15i = 0;
             AltaFacturaElectronica ();
             if ( context.Gx_err != 0 )
@@ -409,9 +407,7 @@ namespace GeneXus.Programs
                   {
                      if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"TmstFirma") == 0 )
                      {
-                        GXt_dtime1 = A102FECabTmstFirma;
-                        new prcstringdgiafecha(context ).execute(  AV8xmlreader.Value, out  GXt_dtime1) ;
-                        A102FECabTmstFirma = GXt_dtime1;
+                        new prcstringdgiafecha(context ).execute(  AV8xmlreader.Value, out  A102FECabTmstFirma) ;
                         n102FECabTmstFirma = false;
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"TipoCFE") == 0 )
@@ -431,9 +427,7 @@ namespace GeneXus.Programs
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"FchEmis") == 0 )
                      {
-                        GXt_date2 = A7FEIDDocFchEmis;
-                        new prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  GXt_date2) ;
-                        A7FEIDDocFchEmis = GXt_date2;
+                        new prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  A7FEIDDocFchEmis) ;
                         n7FEIDDocFchEmis = false;
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"TipoTraslado") == 0 )
@@ -443,16 +437,12 @@ namespace GeneXus.Programs
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"PeriodoDesde") == 0 )
                      {
-                        GXt_date2 = A9FEIDDocPeriodoDesde;
-                        new prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  GXt_date2) ;
-                        A9FEIDDocPeriodoDesde = GXt_date2;
+                        new prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  A9FEIDDocPeriodoDesde) ;
                         n9FEIDDocPeriodoDesde = false;
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"PeriodoHasta") == 0 )
                      {
-                        GXt_date2 = A10FEIDDocPeriodoHasta;
-                        new prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  GXt_date2) ;
-                        A10FEIDDocPeriodoHasta = GXt_date2;
+                        new prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  A10FEIDDocPeriodoHasta) ;
                         n10FEIDDocPeriodoHasta = false;
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"MntBruto") == 0 )
@@ -467,9 +457,7 @@ namespace GeneXus.Programs
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"FchVenc") == 0 )
                      {
-                        GXt_date2 = A13FEIDDocFchVenc;
-                        new prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  GXt_date2) ;
-                        A13FEIDDocFchVenc = GXt_date2;
+                        new prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  A13FEIDDocFchVenc) ;
                         n13FEIDDocFchVenc = false;
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"ClauVenta") == 0 )
@@ -737,9 +725,7 @@ namespace GeneXus.Programs
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"FecVenc") == 0 )
                      {
-                        GXt_date2 = A109FECAEFVD;
-                        new prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  GXt_date2) ;
-                        A109FECAEFVD = GXt_date2;
+                        new prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  A109FECAEFVD) ;
                         n109FECAEFVD = false;
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"Telefono") == 0 )
@@ -899,7 +885,7 @@ namespace GeneXus.Programs
             }
             pr_default.close(0);
             AV62colFECabid.Add(AV43FECabid);
-            AV96GXV1 = (int)(AV96GXV1+1);
+            AV96GXV1 = AV96GXV1+1;
          }
          this.cleanup();
       }
