@@ -43,7 +43,7 @@ namespace GeneXus.Programs {
             A3FECabId = P000Y2_A3FECabId[0];
             AV11FECabId = A3FECabId+1;
             /* Exiting from a For First loop. */
-            if (true) break;
+            break;
          }
          pr_default.close(0);
          cleanup();

@@ -19,7 +19,7 @@ namespace GeneXus.Programs {
 				AV25error_BC = true;
 				AV10errorMsg = Gx_emsg + " " + AV86Llave;
 				returnInSub = true;
-				if (true) return;
+				return;
 			}
 			/* Using cursor P00866 */
 			pr_default.execute(4, new Object[] {AV29empresaID, Gx_date, AV43FECabid, AV15i});
@@ -57,10 +57,10 @@ namespace GeneXus.Programs {
 					AV25error_BC = true;
 					AV10errorMsg = Gx_emsg + " " + AV86Llave;
 					returnInSub = true;
-					if (true) return;
+					return;
 				}
 				/* Exiting from a For First loop. */
-				if (true) break;
+				break;
 			}
 			pr_default.close(4);
 		}
@@ -82,7 +82,7 @@ namespace GeneXus.Programs {
 				AV25error_BC = true;
 				AV10errorMsg = Gx_emsg + " " + AV86Llave;
 				returnInSub = true;
-				if (true) return;
+				return;
 			}
 			/* Using cursor P00868 */
 			pr_default.execute(6, new Object[] {AV29empresaID, Gx_date, AV43FECabid, AV72DetNroLinDet});
@@ -185,7 +185,7 @@ namespace GeneXus.Programs {
 							ProcesarDETCodItems ();
 							if ( returnInSub )
 							{
-								if (true) return;
+								return;
 							}
 						}
 						else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"SubDescuento") == 0 )
@@ -193,7 +193,7 @@ namespace GeneXus.Programs {
 							ProcesarDetSubDescuentos ();
 							if ( returnInSub )
 							{
-								if (true) return;
+								return;
 							}
 						}
 						else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"SubRecargo") == 0 )
@@ -201,7 +201,7 @@ namespace GeneXus.Programs {
 							ProcesarDETSubRecargos ();
 							if ( returnInSub )
 							{
-								if (true) return;
+								return;
 							}
 						}
 						else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"RetencPercep") == 0 )
@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
 							ProcesarDETRetencPerceps ();
 							if ( returnInSub )
 							{
-								if (true) return;
+								return;
 							}
 						}
 					}
@@ -222,10 +222,10 @@ namespace GeneXus.Programs {
 					AV25error_BC = true;
 					AV10errorMsg = Gx_emsg + " " + AV86Llave;
 					returnInSub = true;
-					if (true) return;
+					return;
 				}
 				/* Exiting from a For First loop. */
-				if (true) break;
+				break;
 			}
 			pr_default.close(6);
 		}
@@ -243,7 +243,7 @@ namespace GeneXus.Programs {
 				AV25error_BC = true;
 				AV10errorMsg = Gx_emsg + " " + AV86Llave;
 				returnInSub = true;
-				if (true) return;
+				return;
 			}
 			/* Using cursor P00869 */
 			pr_default.execute(7, new Object[] {AV29empresaID, Gx_date, AV43FECabid, AV72DetNroLinDet, AV15i});
@@ -282,10 +282,10 @@ namespace GeneXus.Programs {
 					AV25error_BC = true;
 					AV10errorMsg = Gx_emsg + " " + AV86Llave;
 					returnInSub = true;
-					if (true) return;
+					return;
 				}
 				/* Exiting from a For First loop. */
-				if (true) break;
+				break;
 			}
 			pr_default.close(7);
 		}
@@ -303,7 +303,7 @@ namespace GeneXus.Programs {
 				AV25error_BC = true;
 				AV10errorMsg = Gx_emsg + " " + AV86Llave;
 				returnInSub = true;
-				if (true) return;
+				return;
 			}
 			/* Using cursor P008611 */
 			pr_default.execute(9, new Object[] {AV29empresaID, Gx_date, AV43FECabid, AV72DetNroLinDet, AV78DETDescId});
@@ -342,10 +342,10 @@ namespace GeneXus.Programs {
 					AV25error_BC = true;
 					AV10errorMsg = Gx_emsg + " " + AV86Llave;
 					returnInSub = true;
-					if (true) return;
+					return;
 				}
 				/* Exiting from a For First loop. */
-				if (true) break;
+				break;
 			}
 			pr_default.close(9);
 		}
@@ -363,7 +363,7 @@ namespace GeneXus.Programs {
 				AV25error_BC = true;
 				AV10errorMsg = Gx_emsg + " " + AV86Llave;
 				returnInSub = true;
-				if (true) return;
+				return;
 			}
 			/* Using cursor P008613 */
 			pr_default.execute(11, new Object[] {AV29empresaID, Gx_date, AV43FECabid, AV72DetNroLinDet, AV79DetRecargoId});
@@ -402,10 +402,10 @@ namespace GeneXus.Programs {
 					AV25error_BC = true;
 					AV10errorMsg = Gx_emsg + " " + AV86Llave;
 					returnInSub = true;
-					if (true) return;
+					return;
 				}
 				/* Exiting from a For First loop. */
-				if (true) break;
+				break;
 			}
 			pr_default.close(11);
 		}
@@ -423,7 +423,7 @@ namespace GeneXus.Programs {
 				AV25error_BC = true;
 				AV10errorMsg = Gx_emsg + " " + AV86Llave;
 				returnInSub = true;
-				if (true) return;
+				return;
 			}
 			/* Using cursor P008615 */
 			pr_default.execute(13, new Object[] {AV29empresaID, Gx_date, AV43FECabid, AV72DetNroLinDet, AV80DetRetPercId});
@@ -476,10 +476,10 @@ namespace GeneXus.Programs {
 					AV25error_BC = true;
 					AV10errorMsg = Gx_emsg + " " + AV86Llave;
 					returnInSub = true;
-					if (true) return;
+					return;
 				}
 				/* Exiting from a For First loop. */
-				if (true) break;
+				break;
 			}
 			pr_default.close(13);
 		}
@@ -497,7 +497,7 @@ namespace GeneXus.Programs {
 				AV25error_BC = true;
 				AV10errorMsg = Gx_emsg + " " + AV86Llave;
 				returnInSub = true;
-				if (true) return;
+				return;
 			}
 			/* Using cursor P008618 */
 			pr_default.execute(16, new Object[] {AV29empresaID, Gx_date, AV43FECabid, AV73SUBNroSTI});
@@ -542,10 +542,10 @@ namespace GeneXus.Programs {
 					AV25error_BC = true;
 					AV10errorMsg = Gx_emsg + " " + AV86Llave;
 					returnInSub = true;
-					if (true) return;
+					return;
 				}
 				/* Exiting from a For First loop. */
-				if (true) break;
+				break;
 			}
 			pr_default.close(16);
 		}
@@ -563,7 +563,7 @@ namespace GeneXus.Programs {
 				AV25error_BC = true;
 				AV10errorMsg = Gx_emsg + " " + AV86Llave;
 				returnInSub = true;
-				if (true) return;
+				return;
 			}
 			/* Using cursor P008620 */
 			pr_default.execute(18, new Object[] {AV29empresaID, Gx_date, AV43FECabid, AV74DRGNroLinDR});
@@ -629,10 +629,10 @@ namespace GeneXus.Programs {
 					AV25error_BC = true;
 					AV10errorMsg = Gx_emsg + " " + AV86Llave;
 					returnInSub = true;
-					if (true) return;
+					return;
 				}
 				/* Exiting from a For First loop. */
-				if (true) break;
+				break;
 			}
 			pr_default.close(18);
 		}
@@ -650,7 +650,7 @@ namespace GeneXus.Programs {
 				AV25error_BC = true;
 				AV10errorMsg = Gx_emsg + " " + AV86Llave;
 				returnInSub = true;
-				if (true) return;
+				return;
 			}
 			/* Using cursor P008622 */
 			pr_default.execute(20, new Object[] {AV29empresaID, Gx_date, AV43FECabid, AV75MPNroLinMP});
@@ -702,10 +702,10 @@ namespace GeneXus.Programs {
 					AV25error_BC = true;
 					AV10errorMsg = Gx_emsg + " " + AV86Llave;
 					returnInSub = true;
-					if (true) return;
+					return;
 				}
 				/* Exiting from a For First loop. */
-				if (true) break;
+				break;
 			}
 			pr_default.close(20);
 		}
@@ -723,7 +723,7 @@ namespace GeneXus.Programs {
 				AV25error_BC = true;
 				AV10errorMsg = Gx_emsg + " " + AV86Llave;
 				returnInSub = true;
-				if (true) return;
+				return;
 			}
 			/* Using cursor P008624 */
 			pr_default.execute(22, new Object[] {AV29empresaID, Gx_date, AV43FECabid, AV76REFNroLinRef});
@@ -789,10 +789,10 @@ namespace GeneXus.Programs {
 					AV25error_BC = true;
 					AV10errorMsg = Gx_emsg + " " + AV86Llave;
 					returnInSub = true;
-					if (true) return;
+					return;
 				}
 				/* Exiting from a For First loop. */
-				if (true) break;
+				break;
 			}
 			pr_default.close(22);
 		}

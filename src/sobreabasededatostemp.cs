@@ -193,7 +193,7 @@ namespace GeneXus.Programs
             AV25error_BC = true;
             AV10errorMsg = AV8xmlreader.ErrDescription;
             this.cleanup();
-            if (true) return;
+            return;
          }
          AV96GXV1 = 1;
          while ( AV96GXV1 <= AV56CFEFirmados.Count )
@@ -210,7 +210,7 @@ namespace GeneXus.Programs
                AV25error_BC = true;
                AV10errorMsg = Gx_emsg + " " + AV86Llave;
                this.cleanup();
-               if (true) return;
+               return;
             }
             /* Using cursor P00862 */
             pr_default.execute(0, new Object[] {AV29empresaID, Gx_date, AV43FECabid});
@@ -559,7 +559,7 @@ namespace GeneXus.Programs
                            A180FECorreoReceptor = A267eFacRUTEmisorMail;
                            n180FECorreoReceptor = false;
                            /* Exiting from a For First loop. */
-                           if (true) break;
+                           break;
                         }
                         pr_default.close(1);
                      }
@@ -755,10 +755,10 @@ namespace GeneXus.Programs
                               AV25error_BC = true;
                               AV10errorMsg = Gx_emsg + " " + AV86Llave;
                               this.cleanup();
-                              if (true) return;
+                              return;
                            }
                            /* Exiting from a For First loop. */
-                           if (true) break;
+                           break;
                         }
                         pr_default.close(2);
                      }
@@ -768,7 +768,7 @@ namespace GeneXus.Programs
                         if ( returnInSub )
                         {
                            this.cleanup();
-                           if (true) return;
+                           return;
                         }
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"NroLinDet") == 0 )
@@ -777,7 +777,7 @@ namespace GeneXus.Programs
                         if ( returnInSub )
                         {
                            this.cleanup();
-                           if (true) return;
+                           return;
                         }
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"NroSTI") == 0 )
@@ -786,7 +786,7 @@ namespace GeneXus.Programs
                         if ( returnInSub )
                         {
                            this.cleanup();
-                           if (true) return;
+                           return;
                         }
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"NroLinDR") == 0 )
@@ -795,7 +795,7 @@ namespace GeneXus.Programs
                         if ( returnInSub )
                         {
                            this.cleanup();
-                           if (true) return;
+                           return;
                         }
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"NroLinMP") == 0 )
@@ -804,7 +804,7 @@ namespace GeneXus.Programs
                         if ( returnInSub )
                         {
                            this.cleanup();
-                           if (true) return;
+                           return;
                         }
                      }
                      else if ( StringUtil.StrCmp(AV8xmlreader.Name, AV61prefix+"NroLinRef") == 0 )
@@ -813,7 +813,7 @@ namespace GeneXus.Programs
                         if ( returnInSub )
                         {
                            this.cleanup();
-                           if (true) return;
+                           return;
                         }
                      }
                      // The RUCEmisor of Compl_Fiscal_Data is not the issuer's.
@@ -878,10 +878,10 @@ namespace GeneXus.Programs
                   AV25error_BC = true;
                   AV10errorMsg = Gx_emsg + " " + AV86Llave;
                   this.cleanup();
-                  if (true) return;
+                  return;
                }
                /* Exiting from a For First loop. */
-               if (true) break;
+               break;
             }
             pr_default.close(0);
             AV62colFECabid.Add(AV43FECabid);
