@@ -172,7 +172,7 @@ namespace GeneXus.Data.NTier.ADO
             Command(sql, parms).ExecuteNonQuery();
             return 0;
          }
-         catch ( SqliteException e ) when ( e.SqliteExtendedErrorCode == 1555 || e.SqliteExtendedErrorCode == 2067 )
+         catch ( SqliteException e ) when ( e.SqliteExtendedErrorCode == SQLitePCL.raw.SQLITE_CONSTRAINT_PRIMARYKEY || e.SqliteExtendedErrorCode == SQLitePCL.raw.SQLITE_CONSTRAINT_UNIQUE )
          {
             return 1;
          }
