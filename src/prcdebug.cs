@@ -91,8 +91,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV11Pgmname = "" ;
-         AV11Pgmname = "prcdebug";
          /* GeneXus formulas. */
          AV11Pgmname = "prcdebug";
          context.Gx_err = 0;

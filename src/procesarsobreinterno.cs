@@ -149,10 +149,8 @@ namespace GeneXus.Programs {
       /// </summary>
       public override void initialize( )
       {
-         AV85Pgmname = "" ;
          GXt_char2 = "" ;
          GXt_char4 = "" ;
-         AV85Pgmname = "ProcesarSobreInterno";
          /* GeneXus formulas. */
          AV85Pgmname = "ProcesarSobreInterno";
          context.Gx_err = 0;

@@ -14,7 +14,6 @@ namespace GeneXus.Programs {
       /// </summary>
       public override void initialize( )
       {
-         AV95Pgmname = "";
          AV55CFEFirmado = "";
          // Created empty so signed documents can be appended without a null check. An empty
          // collection after the run means none were added.
@@ -576,8 +575,6 @@ namespace GeneXus.Programs {
          );
          // Set only after the provider is built. From here on, Gx_date holds the context's current
          // date, with no time part.
-         Gx_date = DateTimeUtil.Today( context);
-         AV95Pgmname = "SobreABaseDeDatosTemp";
          Gx_date = DateTimeUtil.Today( context);
          AV95Pgmname = "SobreABaseDeDatosTemp";
          // Cleared last, so the procedure starts with no error code left over from earlier work in
