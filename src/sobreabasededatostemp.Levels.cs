@@ -1,7 +1,4 @@
 using System;
-using GeneXus.Application;
-using GeneXus.Data;
-using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
